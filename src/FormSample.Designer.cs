@@ -843,6 +843,7 @@ namespace C__Sample
             this.Controls.Add(this.grpOutputName2);
             this.Controls.Add(this.grpOutputName1);
             this.Controls.Add(this.grpInputName);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "FormSample";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "NetGender 6.0 C# Sample";
