@@ -194,13 +194,14 @@ namespace C__Sample
 
                 switch (NetGender.Gender)
                 {
-                    // Only these five codes are mapped. Any other value leaves the previous text
-                    // in the box.
+                    // Only these five codes are mapped. Any other value, such as the empty code
+                    // of a missing name, empties the box.
                     case "M": txtGender.Text = "Male"; break;
                     case "F": txtGender.Text = "Female"; break;
                     case "N": txtGender.Text = "Neutral"; break;
                     case "C": txtGender.Text = "Company"; break;
                     case "U": txtGender.Text = "Unknown"; break;
+                    default: txtGender.Text = ""; break;
                 }
 
                 // Gender Name 2
@@ -212,6 +213,7 @@ namespace C__Sample
                     case "N": txtGender2.Text = "Neutral"; break;
                     case "C": txtGender2.Text = "Company"; break;
                     case "U": txtGender2.Text = "Unknown"; break;
+                    default: txtGender2.Text = ""; break;
                 }
 
                 // Name Variants

@@ -86,6 +86,9 @@ namespace C__Sample
             Parse("Jones, Robert"); // a comma marks the last name first
             Assert.Equal("Robert", Text("txtFirst"));
             Assert.Equal("Jones", Text("txtLast"));
+
+            Parse(""); // no name leaves no gender behind
+            Assert.Equal("", Text("txtGender"));
         }
 
         [Fact]
@@ -130,6 +133,7 @@ namespace C__Sample
             Parse("Robert Jones"); // one name leaves no name 2 behind
             Assert.Equal("", Text("txtFullName2"));
             Assert.Equal("", Text("txtFilteredData2"));
+            Assert.Equal("", Text("txtGender2"));
         }
 
         [Fact]
